@@ -1,0 +1,89 @@
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using System.Text.Json.Serialization.Metadata;
+using Landeza.Shared.Data;
+using Landeza.Shared.LogsModels;
+using Landeza.Shared.User;
+
+namespace Landeza.Shared.Json;
+
+/// <summary>
+/// Source-generation context providing reflection-free serialization for Landeza.Shared types
+/// including nested Form types (e.g. BaseForm).
+/// </summary>
+[JsonSourceGenerationOptions(GenerationMode = JsonSourceGenerationMode.Metadata)]
+[JsonSerializable(typeof(WebResult))]
+[JsonSerializable(typeof(ValidationErrors))]
+[JsonSerializable(typeof(ClientConfiguration))]
+[JsonSerializable(typeof(BaseForm))]
+[JsonSerializable(typeof(ViewSharedMetadata))]
+[JsonSerializable(typeof(ExtractionRequest))]
+[JsonSerializable(typeof(ExtractionResult))]
+[JsonSerializable(typeof(TranscriptionResult))]
+[JsonSerializable(typeof(IconColour))]
+// Data forms and views
+[JsonSerializable(typeof(UpsertStoredMediaFileForm))]
+[JsonSerializable(typeof(ViewBuildInfo))]
+[JsonSerializable(typeof(ViewLanguage))]
+[JsonSerializable(typeof(List<ViewLanguage>))]
+[JsonSerializable(typeof(ViewLog))]
+[JsonSerializable(typeof(List<ViewLog>))]
+[JsonSerializable(typeof(ViewStoredMediaFile))]
+[JsonSerializable(typeof(List<ViewStoredMediaFile>))]
+// Logs models
+[JsonSerializable(typeof(LogsFilter))]
+[JsonSerializable(typeof(LogType))]
+// User forms and views
+[JsonSerializable(typeof(ApplyPlanForm))]
+[JsonSerializable(typeof(ViewAppliedPlan))]
+[JsonSerializable(typeof(DefaultPolicy))]
+[JsonSerializable(typeof(JwtUser))]
+[JsonSerializable(typeof(LoginForm))]
+[JsonSerializable(typeof(NewPasswordForm))]
+[JsonSerializable(typeof(PasswordRecoveryForm))]
+[JsonSerializable(typeof(ThemeType))]
+[JsonSerializable(typeof(UpdateUserLimitsForm))]
+[JsonSerializable(typeof(UpsertUserGroupForm))]
+[JsonSerializable(typeof(UserForm))]
+[JsonSerializable(typeof(UserPasswordForm))]
+[JsonSerializable(typeof(ViewGroupUser))]
+[JsonSerializable(typeof(List<ViewGroupUser>))]
+[JsonSerializable(typeof(ViewLimitChange))]
+[JsonSerializable(typeof(List<ViewLimitChange>))]
+[JsonSerializable(typeof(ViewUser))]
+[JsonSerializable(typeof(List<ViewUser>))]
+[JsonSerializable(typeof(ViewUserGroup))]
+[JsonSerializable(typeof(List<ViewUserGroup>))]
+[JsonSerializable(typeof(ViewUserPolicy))]
+[JsonSerializable(typeof(ViewUserPolicy.DiscussionsPol))]
+[JsonSerializable(typeof(ViewUserPolicy.PerspectiveExchangePol))]
+[JsonSerializable(typeof(ViewUserPolicy.TimelinesPol))]
+[JsonSerializable(typeof(ViewUserPolicy.WorkoutPol))]
+[JsonSerializable(typeof(ViewUserSettings))]
+[JsonSerializable(typeof(ViewUserStats))]
+[JsonSerializable(typeof(List<ViewUserStats>))]
+[JsonSerializable(typeof(ViewUserStatsDataPoint))]
+[JsonSerializable(typeof(ViewUserStatsIPPoint))]
+// Primitives
+[JsonSerializable(typeof(object))]
+[JsonSerializable(typeof(bool))]
+[JsonSerializable(typeof(short))]
+[JsonSerializable(typeof(int))]
+[JsonSerializable(typeof(long))]
+[JsonSerializable(typeof(double))]
+[JsonSerializable(typeof(string))]
+[JsonSerializable(typeof(Guid))]
+[JsonSerializable(typeof(Guid?))]
+[JsonSerializable(typeof(DateTime))]
+[JsonSerializable(typeof(DateTimeOffset))]
+// Common collection types used in API payloads
+[JsonSerializable(typeof(string[]))]
+[JsonSerializable(typeof(List<string>))]
+[JsonSerializable(typeof(List<Guid>))]
+[JsonSerializable(typeof(Dictionary<string, string>))]
+[JsonSerializable(typeof(Dictionary<string, string[]>))]
+[JsonSerializable(typeof(System.Text.Json.JsonElement))]
+[JsonSerializable(typeof(JsonDocument))]
+public partial class SharedJsonContext : JsonSerializerContext
+{
+}
