@@ -1,0 +1,11 @@
+namespace Landeza.Shared
+{
+    public enum IconColour
+    {
+        None,
+        Info,
+        Success,
+        Warning,
+        Danger
+    }
+}

@@ -1,0 +1,6 @@
+namespace Landeza.Shared.LogsModels
+{
+    public class LogsFilter
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Landeza.Shared.User;
+
+public enum ThemeType
+{
+    System,
+    Light,
+    Dark
+}
