@@ -13,7 +13,7 @@ public class NoWhiteSpacesAttribute : ValidationAttribute
     /// in the list and pass.
     /// </summary>
     private readonly string[] spaces = [" ",
-                                        " ",
+                                        "\u00A0",
                                         "\u2000",
                                         "\u2001",
                                         "\u2002",
