@@ -18,11 +18,11 @@ public class RequiredIfAttribute(string propertyName, object? desiredvalue) : Re
         var instance = context.ObjectInstance;
         var type = instance.GetType();
         // The named property must exist on the validated object, or GetValue throws on the null.
-        var proptype = type.GetProperty(PropertyName)!;
-        var proptypevalue = proptype.GetValue(instance, null);
+        var property = type.GetProperty(PropertyName)!;
+        var propertyValue = property.GetValue(instance, null);
 
         // Both sides compare through ToString, so a bool true matches the string "True"; two nulls
         // also match and make the field required.
-        return proptypevalue?.ToString() == DesiredValue?.ToString() ? base.IsValid(value, context) : ValidationResult.Success;
+        return propertyValue?.ToString() == DesiredValue?.ToString() ? base.IsValid(value, context) : ValidationResult.Success;
     }
 }
