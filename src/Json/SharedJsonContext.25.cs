@@ -173,9 +173,8 @@ namespace Landeza.Shared.Json
                 {
                     IJsonTypeInfoResolver[] current = contexts;
                     IJsonTypeInfoResolver[] next = new IJsonTypeInfoResolver[1 + current.Length];
-                    ReadOnlySpan<IJsonTypeInfoResolver> texts = current;
-                    texts.CopyTo(next.AsSpan(0, texts.Length));
-                    next[texts.Length] = context;
+                    current.CopyTo(next, 0);
+                    next[current.Length] = context;
                     contexts = next;
                 }
 
@@ -188,9 +187,8 @@ namespace Landeza.Shared.Json
                     {
                         Assembly[] currentAssemblies = dtoAssemblies;
                         Assembly[] nextAssemblies = new Assembly[1 + currentAssemblies.Length];
-                        ReadOnlySpan<Assembly> textAssemblies = currentAssemblies;
-                        textAssemblies.CopyTo(nextAssemblies.AsSpan(0, textAssemblies.Length));
-                        nextAssemblies[textAssemblies.Length] = assembly;
+                        currentAssemblies.CopyTo(nextAssemblies, 0);
+                        nextAssemblies[currentAssemblies.Length] = assembly;
                         dtoAssemblies = nextAssemblies;
                     }
                 }
